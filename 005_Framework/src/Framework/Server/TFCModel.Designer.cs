@@ -12,31 +12,63 @@ namespace TFC_Proyecto.Web
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="Dia")]
-	[Serializable()]
-	[DataContractAttribute(IsReference=true)]
-	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Dia.DiaMetadata))]
-	public partial class Dia : EntityObject
+	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Alimento.AlimentoMetadata))]
+	public partial class Alimento : EntityObject
 	{
-		#region Factory Method
-		
+		#region Metadata
+
 		/// <summary>
-		/// Create a new Dia object.
+		/// Metadata class for Alimento entity.
 		/// </summary>
-		/// <param name="idDia">Initial value of the idDia property.</param>
-		/// <param name="fecha">Initial value of the fecha property.</param>
-		/// <param name="idAgenda">Initial value of the idAgenda property.</param>
-		public static Dia CreateDia(global::System.Int32 idDia, global::System.DateTime fecha, global::System.Int32 idAgenda)
+		internal sealed partial class AlimentoMetadata
 		{
-			Dia dia = new Dia();
-			dia.idDia = idDia;
-			dia.fecha = fecha;
-			dia.idAgenda = idAgenda;
-			return dia;
+			/// <summary>
+			/// No constructors allowed.
+			/// </summary>
+			private AlimentoMetadata()
+			{
+			}
+
+			[global::System.ServiceModel.DomainServices.Server.IncludeAttribute()]
+			public TipoAlimento TipoAlimento { get; set; }
 		}
 
 		#endregion
+	}
+	
+	/// <summary>
+	/// No Metadata Documentation available.
+	/// </summary>
+	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Alimento_Plato.Alimento_PlatoMetadata))]
+	public partial class Alimento_Plato : EntityObject
+	{
+		#region Metadata
 
+		/// <summary>
+		/// Metadata class for Alimento_Plato entity.
+		/// </summary>
+		internal sealed partial class Alimento_PlatoMetadata
+		{
+			/// <summary>
+			/// No constructors allowed.
+			/// </summary>
+			private Alimento_PlatoMetadata()
+			{
+			}
+
+			[global::System.ServiceModel.DomainServices.Server.IncludeAttribute()]
+			public Alimento Alimento { get; set; }
+		}
+
+		#endregion
+	}
+	
+	/// <summary>
+	/// No Metadata Documentation available.
+	/// </summary>
+	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Dia.DiaMetadata))]
+	public partial class Dia : EntityObject
+	{
 		#region Metadata
 
 		/// <summary>
@@ -66,195 +98,14 @@ namespace TFC_Proyecto.Web
 		}
 
 		#endregion
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-		[DataMemberAttribute()]
-		public global::System.Int32 idDia
-		{
-			get
-			{
-				return _idDia;
-			}
-			set
-			{
-				if (_idDia != value)
-				{
-					OnidDiaChanging(value);
-					ReportPropertyChanging("idDia");
-					_idDia = StructuralObject.SetValidValue(value);
-					ReportPropertyChanged("idDia");
-					OnidDiaChanged();
-				}
-			}
-		}
-		private global::System.Int32 _idDia;
-    	
-    	partial void OnidDiaChanging(global::System.Int32 value);
-    	partial void OnidDiaChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-		[DataMemberAttribute()]
-		public global::System.DateTime fecha
-		{
-			get
-			{
-				return _fecha;
-			}
-			set
-			{
-				OnfechaChanging(value);
-				ReportPropertyChanging("fecha");
-				_fecha = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("fecha");
-				OnfechaChanged();
-			}
-		}
-		private global::System.DateTime _fecha;
-    	
-    	partial void OnfechaChanging(global::System.DateTime value);
-    	partial void OnfechaChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-		[DataMemberAttribute()]
-		public global::System.Nullable<global::System.Int32> caloriasmax
-		{
-			get
-			{
-				return _caloriasmax;
-			}
-			set
-			{
-				Oncaloriasmax2Changing(value);
-				ReportPropertyChanging("caloriasmax");
-				_caloriasmax = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("caloriasmax");
-				Oncaloriasmax2Changed();
-			}
-		}
-		private global::System.Nullable<global::System.Int32> _caloriasmax;
-    	
-    	partial void Oncaloriasmax2Changing(global::System.Nullable<global::System.Int32> value);
-    	partial void Oncaloriasmax2Changed();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-		[DataMemberAttribute()]
-		public global::System.Int32 idAgenda
-		{
-			get
-			{
-				return _idAgenda;
-			}
-			set
-			{
-				OnidAgendaChanging(value);
-				ReportPropertyChanging("idAgenda");
-				_idAgenda = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("idAgenda");
-				OnidAgendaChanged();
-			}
-		}
-		private global::System.Int32 _idAgenda;
-    	
-    	partial void OnidAgendaChanging(global::System.Int32 value);
-    	partial void OnidAgendaChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[XmlIgnoreAttribute()]
-		[SoapIgnoreAttribute()]
-		[DataMemberAttribute()]
-		[EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Dia_Agenda", "Agenda")]
-		public Agendum Agendum
-		{
-			get
-			{
-				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Dia_Agenda", "Agenda").Value;
-			}
-			set
-			{
-				((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Dia_Agenda", "Agenda").Value = value;
-			}
-		}
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[BrowsableAttribute(false)]
-		[DataMemberAttribute()]
-		public EntityReference<Agendum> AgendumReference
-		{
-			get
-			{
-				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Dia_Agenda", "Agenda");
-			}
-			set
-			{
-				if ((value != null))
-				{
-					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Agendum>("TFCModel.FK_Dia_Agenda", "Agenda", value);
-				}
-			}
-		}
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[XmlIgnoreAttribute()]
-		[SoapIgnoreAttribute()]
-		[DataMemberAttribute()]
-		[EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Dia_Comida_Dia1", "Dia_Comida")]
-		public EntityCollection<Dia_Comida> Dia_Comida
-		{
-			get
-			{
-				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Dia_Comida>("TFCModel.FK_Dia_Comida_Dia1", "Dia_Comida");
-			}
-			set
-			{
-				if ((value != null))
-				{
-					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Dia_Comida>("TFCModel.FK_Dia_Comida_Dia1", "Dia_Comida", value);
-				}
-			}
-		}
 	}
 	
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="Dia_Comida")]
-	[Serializable()]
-	[DataContractAttribute(IsReference=true)]
 	[global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Dia_Comida.Dia_ComidaMetadata))]
 	public partial class Dia_Comida : EntityObject
 	{
-		#region Factory Method
-		
-		/// <summary>
-		/// Create a new Dia_Comida object.
-		/// </summary>
-		/// <param name="idDia">Initial value of the idDia property.</param>
-		/// <param name="idComida">Initial value of the idComida property.</param>
-		public static Dia_Comida CreateDia_Comida(global::System.Int32 idDia, global::System.Int32 idComida)
-		{
-			Dia_Comida dia_Comida = new Dia_Comida();
-			dia_Comida.idDia = idDia;
-			dia_Comida.idComida = idComida;
-			return dia_Comida;
-		}
-
-		#endregion
-
 		#region Metadata
 
 		/// <summary>
@@ -281,146 +132,6 @@ namespace TFC_Proyecto.Web
 		}
 
 		#endregion
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-		[DataMemberAttribute()]
-		public global::System.Int32 idDia
-		{
-			get
-			{
-				return _idDia;
-			}
-			set
-			{
-				OnidDiaChanging(value);
-				ReportPropertyChanging("idDia");
-				_idDia = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("idDia");
-				OnidDiaChanged();
-			}
-		}
-		private global::System.Int32 _idDia;
-    	
-    	partial void OnidDiaChanging(global::System.Int32 value);
-    	partial void OnidDiaChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-		[DataMemberAttribute()]
-		public global::System.String nombre
-		{
-			get
-			{
-				return _nombre;
-			}
-			set
-			{
-				OnnombreChanging(value);
-				ReportPropertyChanging("nombre");
-				_nombre = StructuralObject.SetValidValue(value, true);
-				ReportPropertyChanged("nombre");
-				OnnombreChanged();
-			}
-		}
-		private global::System.String _nombre;
-    	
-    	partial void OnnombreChanging(global::System.String value);
-    	partial void OnnombreChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-		[DataMemberAttribute()]
-		public global::System.Int32 idComida
-		{
-			get
-			{
-				return _idComida;
-			}
-			set
-			{
-				if (_idComida != value)
-				{
-					OnidComidaChanging(value);
-					ReportPropertyChanging("idComida");
-					_idComida = StructuralObject.SetValidValue(value);
-					ReportPropertyChanged("idComida");
-					OnidComidaChanged();
-				}
-			}
-		}
-		private global::System.Int32 _idComida;
-    	
-    	partial void OnidComidaChanging(global::System.Int32 value);
-    	partial void OnidComidaChanged();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-		[DataMemberAttribute()]
-		public global::System.Nullable<global::System.Int32> calorias
-		{
-			get
-			{
-				return _calorias;
-			}
-			set
-			{
-				Oncalorias2Changing(value);
-				ReportPropertyChanging("calorias");
-				_calorias = StructuralObject.SetValidValue(value);
-				ReportPropertyChanged("calorias");
-				Oncalorias2Changed();
-			}
-		}
-		private global::System.Nullable<global::System.Int32> _calorias;
-    	
-    	partial void Oncalorias2Changing(global::System.Nullable<global::System.Int32> value);
-    	partial void Oncalorias2Changed();
-    	
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[XmlIgnoreAttribute()]
-		[SoapIgnoreAttribute()]
-		[DataMemberAttribute()]
-		[EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Dia_Comida_Dia1", "Dia")]
-		public Dia Dia
-		{
-			get
-			{
-				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dia>("TFCModel.FK_Dia_Comida_Dia1", "Dia").Value;
-			}
-			set
-			{
-				((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dia>("TFCModel.FK_Dia_Comida_Dia1", "Dia").Value = value;
-			}
-		}
-		/// <summary>
-		/// No Metadata Documentation available.
-		/// </summary>
-		[BrowsableAttribute(false)]
-		[DataMemberAttribute()]
-		public EntityReference<Dia> DiaReference
-		{
-			get
-			{
-				return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Dia>("TFCModel.FK_Dia_Comida_Dia1", "Dia");
-			}
-			set
-			{
-				if ((value != null))
-				{
-					((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Dia>("TFCModel.FK_Dia_Comida_Dia1", "Dia", value);
-				}
-			}
-		}
 	}
 	
 	/// <summary>

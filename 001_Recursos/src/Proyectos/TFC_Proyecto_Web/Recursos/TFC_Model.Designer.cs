@@ -1,3 +1,18 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Alimento_Plato_Alimento", "Alimento", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TFC_Proyecto.Web.Alimento), "Alimento_Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Alimento_Plato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Alimento_Plato_Plato", "Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TFC_Proyecto.Web.Plato), "Alimento_Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Alimento_Plato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Alimento_Propietario", "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TFC_Proyecto.Web.Usuario), "Alimento", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Alimento), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Alimento_TipoAlimento", "TipoAlimento", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TFC_Proyecto.Web.TipoAlimento), "Alimento", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Alimento), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Dia_Agenda", "Agenda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TFC_Proyecto.Web.Agendum), "Dia", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Dia), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Dia_Comida_Dia1", "Dia", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TFC_Proyecto.Web.Dia), "Dia_Comida", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Dia_Comida), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Plato_Propietario", "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TFC_Proyecto.Web.Usuario), "Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Plato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_TipoAlimento_Propietario", "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TFC_Proyecto.Web.Usuario), "TipoAlimento", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.TipoAlimento), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("TFCModel", "FK_Usuario_Agenda", "Agenda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TFC_Proyecto.Web.Agendum), "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TFC_Proyecto.Web.Usuario), true)]
+
+#endregion
+
 namespace TFC_Proyecto.Web
 {
     using System;
@@ -1321,6 +1336,828 @@ namespace TFC_Proyecto.Web
                 }
             }
         }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="TipoAlimento")]
+    public partial class TipoAlimento : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new TipoAlimento object.
+        /// </summary>
+        /// <param name="idTipoAlimento">Initial value of the idTipoAlimento property.</param>
+        /// <param name="nombre">Initial value of the nombre property.</param>
+        public static TipoAlimento CreateTipoAlimento(global::System.Int32 idTipoAlimento, global::System.String nombre)
+        {
+            TipoAlimento tipoAlimento = new TipoAlimento();
+            tipoAlimento.idTipoAlimento = idTipoAlimento;
+            tipoAlimento.nombre = nombre;
+            return tipoAlimento;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 idTipoAlimento
+        {
+            get
+            {
+                return _idTipoAlimento;
+            }
+            set
+            {
+                if (_idTipoAlimento != value)
+                {
+                    OnidTipoAlimentoChanging(value);
+                    ReportPropertyChanging("idTipoAlimento");
+                    _idTipoAlimento = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("idTipoAlimento");
+                    OnidTipoAlimentoChanged();
+                }
+            }
+        }
+        private global::System.Int32 _idTipoAlimento;
+        partial void OnidTipoAlimentoChanging(global::System.Int32 value);
+        partial void OnidTipoAlimentoChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String nombre
+        {
+            get
+            {
+                return _nombre;
+            }
+            set
+            {
+                OnnombreChanging(value);
+                ReportPropertyChanging("nombre");
+                _nombre = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("nombre");
+                OnnombreChanged();
+            }
+        }
+        private global::System.String _nombre;
+        partial void OnnombreChanging(global::System.String value);
+        partial void OnnombreChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Byte[] imagen
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_imagen);
+            }
+            set
+            {
+                OnimagenChanging(value);
+                ReportPropertyChanging("imagen");
+                _imagen = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("imagen");
+                OnimagenChanged();
+            }
+        }
+        private global::System.Byte[] _imagen;
+        partial void OnimagenChanging(global::System.Byte[] value);
+        partial void OnimagenChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> propietario
+        {
+            get
+            {
+                return _propietario;
+            }
+            set
+            {
+                OnpropietarioChanging(value);
+                ReportPropertyChanging("propietario");
+                _propietario = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("propietario");
+                OnpropietarioChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _propietario;
+        partial void OnpropietarioChanging(Nullable<global::System.Int32> value);
+        partial void OnpropietarioChanged();
+
+        #endregion
+
+        #region Navigation Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Alimento_TipoAlimento", "Alimento")]
+        public EntityCollection<Alimento> Alimentoes
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alimento>("TFCModel.FK_Alimento_TipoAlimento", "Alimento");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alimento>("TFCModel.FK_Alimento_TipoAlimento", "Alimento", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_TipoAlimento_Propietario", "Usuario")]
+        public Usuario Usuario
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TFCModel.FK_TipoAlimento_Propietario", "Usuario").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TFCModel.FK_TipoAlimento_Propietario", "Usuario").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Usuario> UsuarioReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TFCModel.FK_TipoAlimento_Propietario", "Usuario");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TFCModel.FK_TipoAlimento_Propietario", "Usuario", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="Usuario")]
+    public partial class Usuario : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new Usuario object.
+        /// </summary>
+        /// <param name="idUsuario">Initial value of the idUsuario property.</param>
+        /// <param name="Nombre">Initial value of the Nombre property.</param>
+        /// <param name="email">Initial value of the email property.</param>
+        /// <param name="password">Initial value of the password property.</param>
+        /// <param name="activo">Initial value of the activo property.</param>
+        /// <param name="esadmin">Initial value of the esadmin property.</param>
+        public static Usuario CreateUsuario(global::System.Int32 idUsuario, global::System.String Nombre, global::System.String email, global::System.String password, global::System.String activo, global::System.String esadmin)
+        {
+            Usuario usuario = new Usuario();
+            usuario.idUsuario = idUsuario;
+            usuario.Nombre = Nombre;
+            usuario.email = email;
+            usuario.password = password;
+            usuario.activo = activo;
+            usuario.esadmin = esadmin;
+            return usuario;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 idUsuario
+        {
+            get
+            {
+                return _idUsuario;
+            }
+            set
+            {
+                if (_idUsuario != value)
+                {
+                    OnidUsuarioChanging(value);
+                    ReportPropertyChanging("idUsuario");
+                    _idUsuario = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("idUsuario");
+                    OnidUsuarioChanged();
+                }
+            }
+        }
+        private global::System.Int32 _idUsuario;
+        partial void OnidUsuarioChanging(global::System.Int32 value);
+        partial void OnidUsuarioChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Nombre
+        {
+            get
+            {
+                return _Nombre;
+            }
+            set
+            {
+                OnNombreChanging(value);
+                ReportPropertyChanging("Nombre");
+                _Nombre = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Nombre");
+                OnNombreChanged();
+            }
+        }
+        private global::System.String _Nombre;
+        partial void OnNombreChanging(global::System.String value);
+        partial void OnNombreChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String email
+        {
+            get
+            {
+                return _email;
+            }
+            set
+            {
+                OnemailChanging(value);
+                ReportPropertyChanging("email");
+                _email = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("email");
+                OnemailChanged();
+            }
+        }
+        private global::System.String _email;
+        partial void OnemailChanging(global::System.String value);
+        partial void OnemailChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String password
+        {
+            get
+            {
+                return _password;
+            }
+            set
+            {
+                OnpasswordChanging(value);
+                ReportPropertyChanging("password");
+                _password = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("password");
+                OnpasswordChanged();
+            }
+        }
+        private global::System.String _password;
+        partial void OnpasswordChanging(global::System.String value);
+        partial void OnpasswordChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String activo
+        {
+            get
+            {
+                return _activo;
+            }
+            set
+            {
+                OnactivoChanging(value);
+                ReportPropertyChanging("activo");
+                _activo = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("activo");
+                OnactivoChanged();
+            }
+        }
+        private global::System.String _activo;
+        partial void OnactivoChanging(global::System.String value);
+        partial void OnactivoChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String esadmin
+        {
+            get
+            {
+                return _esadmin;
+            }
+            set
+            {
+                OnesadminChanging(value);
+                ReportPropertyChanging("esadmin");
+                _esadmin = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("esadmin");
+                OnesadminChanged();
+            }
+        }
+        private global::System.String _esadmin;
+        partial void OnesadminChanging(global::System.String value);
+        partial void OnesadminChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String estilo
+        {
+            get
+            {
+                return _estilo;
+            }
+            set
+            {
+                OnestiloChanging(value);
+                ReportPropertyChanging("estilo");
+                _estilo = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("estilo");
+                OnestiloChanged();
+            }
+        }
+        private global::System.String _estilo;
+        partial void OnestiloChanging(global::System.String value);
+        partial void OnestiloChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> idAgenda
+        {
+            get
+            {
+                return _idAgenda;
+            }
+            set
+            {
+                OnidAgendaChanging(value);
+                ReportPropertyChanging("idAgenda");
+                _idAgenda = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("idAgenda");
+                OnidAgendaChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _idAgenda;
+        partial void OnidAgendaChanging(Nullable<global::System.Int32> value);
+        partial void OnidAgendaChanged();
+
+        #endregion
+
+        #region Navigation Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Usuario_Agenda", "Agenda")]
+        public Agendum Agendum
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Usuario_Agenda", "Agenda").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Usuario_Agenda", "Agenda").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Agendum> AgendumReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Agendum>("TFCModel.FK_Usuario_Agenda", "Agenda");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Agendum>("TFCModel.FK_Usuario_Agenda", "Agenda", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Alimento_Propietario", "Alimento")]
+        public EntityCollection<Alimento> Alimentoes
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Alimento>("TFCModel.FK_Alimento_Propietario", "Alimento");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Alimento>("TFCModel.FK_Alimento_Propietario", "Alimento", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_Plato_Propietario", "Plato")]
+        public EntityCollection<Plato> Platoes
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Plato>("TFCModel.FK_Plato_Propietario", "Plato");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Plato>("TFCModel.FK_Plato_Propietario", "Plato", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("TFCModel", "FK_TipoAlimento_Propietario", "TipoAlimento")]
+        public EntityCollection<TipoAlimento> TipoAlimentoes
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<TipoAlimento>("TFCModel.FK_TipoAlimento_Propietario", "TipoAlimento");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<TipoAlimento>("TFCModel.FK_TipoAlimento_Propietario", "TipoAlimento", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="ListaCompra")]
+    public partial class ListaCompra : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new ListaCompra object.
+        /// </summary>
+        /// <param name="id">Initial value of the id property.</param>
+        /// <param name="email">Initial value of the email property.</param>
+        /// <param name="nombreAlimento">Initial value of the nombreAlimento property.</param>
+        /// <param name="cantidad">Initial value of the cantidad property.</param>
+        public static ListaCompra CreateListaCompra(global::System.Int32 id, global::System.String email, global::System.String nombreAlimento, global::System.Int32 cantidad)
+        {
+            ListaCompra listaCompra = new ListaCompra();
+            listaCompra.id = id;
+            listaCompra.email = email;
+            listaCompra.nombreAlimento = nombreAlimento;
+            listaCompra.cantidad = cantidad;
+            return listaCompra;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
+            }
+        }
+        private global::System.Int32 _id;
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String email
+        {
+            get
+            {
+                return _email;
+            }
+            set
+            {
+                OnemailChanging(value);
+                ReportPropertyChanging("email");
+                _email = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("email");
+                OnemailChanged();
+            }
+        }
+        private global::System.String _email;
+        partial void OnemailChanging(global::System.String value);
+        partial void OnemailChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String nombreAlimento
+        {
+            get
+            {
+                return _nombreAlimento;
+            }
+            set
+            {
+                OnnombreAlimentoChanging(value);
+                ReportPropertyChanging("nombreAlimento");
+                _nombreAlimento = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("nombreAlimento");
+                OnnombreAlimentoChanged();
+            }
+        }
+        private global::System.String _nombreAlimento;
+        partial void OnnombreAlimentoChanging(global::System.String value);
+        partial void OnnombreAlimentoChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 cantidad
+        {
+            get
+            {
+                return _cantidad;
+            }
+            set
+            {
+                OncantidadChanging(value);
+                ReportPropertyChanging("cantidad");
+                _cantidad = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("cantidad");
+                OncantidadChanged();
+            }
+        }
+        private global::System.Int32 _cantidad;
+        partial void OncantidadChanging(global::System.Int32 value);
+        partial void OncantidadChanged();
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [EdmEntityTypeAttribute(NamespaceName="TFCModel", Name="sysdiagram")]
+    public partial class sysdiagram : EntityObject
+    {
+        #region Factory Method
+        
+        /// <summary>
+        /// Create a new sysdiagram object.
+        /// </summary>
+        /// <param name="name">Initial value of the name property.</param>
+        /// <param name="principal_id">Initial value of the principal_id property.</param>
+        /// <param name="diagram_id">Initial value of the diagram_id property.</param>
+        public static sysdiagram Createsysdiagram(global::System.String name, global::System.Int32 principal_id, global::System.Int32 diagram_id)
+        {
+            sysdiagram sysdiagram = new sysdiagram();
+            sysdiagram.name = name;
+            sysdiagram.principal_id = principal_id;
+            sysdiagram.diagram_id = diagram_id;
+            return sysdiagram;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String name
+        {
+            get
+            {
+                return _name;
+            }
+            set
+            {
+                OnnameChanging(value);
+                ReportPropertyChanging("name");
+                _name = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("name");
+                OnnameChanged();
+            }
+        }
+        private global::System.String _name;
+        partial void OnnameChanging(global::System.String value);
+        partial void OnnameChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 principal_id
+        {
+            get
+            {
+                return _principal_id;
+            }
+            set
+            {
+                Onprincipal_idChanging(value);
+                ReportPropertyChanging("principal_id");
+                _principal_id = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("principal_id");
+                Onprincipal_idChanged();
+            }
+        }
+        private global::System.Int32 _principal_id;
+        partial void Onprincipal_idChanging(global::System.Int32 value);
+        partial void Onprincipal_idChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 diagram_id
+        {
+            get
+            {
+                return _diagram_id;
+            }
+            set
+            {
+                if (_diagram_id != value)
+                {
+                    Ondiagram_idChanging(value);
+                    ReportPropertyChanging("diagram_id");
+                    _diagram_id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("diagram_id");
+                    Ondiagram_idChanged();
+                }
+            }
+        }
+        private global::System.Int32 _diagram_id;
+        partial void Ondiagram_idChanging(global::System.Int32 value);
+        partial void Ondiagram_idChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> version
+        {
+            get
+            {
+                return _version;
+            }
+            set
+            {
+                OnversionChanging(value);
+                ReportPropertyChanging("version");
+                _version = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("version");
+                OnversionChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _version;
+        partial void OnversionChanging(Nullable<global::System.Int32> value);
+        partial void OnversionChanged();
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Byte[] definition
+        {
+            get
+            {
+                return StructuralObject.GetValidValue(_definition);
+            }
+            set
+            {
+                OndefinitionChanging(value);
+                ReportPropertyChanging("definition");
+                _definition = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("definition");
+                OndefinitionChanged();
+            }
+        }
+        private global::System.Byte[] _definition;
+        partial void OndefinitionChanging(global::System.Byte[] value);
+        partial void OndefinitionChanged();
 
         #endregion
     }
