@@ -45,8 +45,8 @@ CREATE TABLE Dia_Comida (
 CREATE TABLE Plato (
     idPlato INTEGER PRIMARY KEY AUTOINCREMENT,
     nombre nvarchar(50) NOT NULL COLLATE NOCASE,
-    descripcion nvarchar(max) COLLATE NOCASE,
-    receta nvarchar(max) COLLATE NOCASE,
+    descripcion nvarchar COLLATE NOCASE,
+    receta nvarchar COLLATE NOCASE,
     propietario int,
     calorias int,
     FOREIGN KEY (propietario) REFERENCES Usuario (idUsuario)
@@ -57,13 +57,13 @@ CREATE TABLE sysdiagrams (
     principal_id int NOT NULL,
     diagram_id INTEGER PRIMARY KEY AUTOINCREMENT,
     version int,
-    definition varbinary(max)
+    definition varbinary
 );
 
 CREATE TABLE TipoAlimento (
     idTipoAlimento INTEGER PRIMARY KEY AUTOINCREMENT,
     nombre nvarchar(50) NOT NULL COLLATE NOCASE,
-    imagen varbinary(max),
+    imagen varbinary,
     propietario int,
     FOREIGN KEY (propietario) REFERENCES Usuario (idUsuario)
 );
@@ -85,4 +85,26 @@ CREATE TABLE ListaCompra (
     email nvarchar(50) NOT NULL COLLATE NOCASE,
     nombreAlimento nvarchar(50) NOT NULL COLLATE NOCASE,
     cantidad int NOT NULL
+);
+-- Users of the sign-in (ASP.NET Membership, Mono's SqliteMembershipProvider).
+CREATE TABLE Users (
+    pId char(36) NOT NULL PRIMARY KEY,
+    Username nvarchar(255) NOT NULL,
+    ApplicationName nvarchar(255) NOT NULL,
+    Email nvarchar(128) NOT NULL,
+    Comment nvarchar(128),
+    Password nvarchar(255) NOT NULL,
+    PasswordQuestion nvarchar(255),
+    PasswordAnswer nvarchar(255),
+    IsApproved bit,
+    LastActivityDate datetime,
+    LastLoginDate datetime,
+    LastPasswordChangedDate datetime,
+    CreationDate datetime,
+    IsLockedOut bit,
+    LastLockedOutDate datetime,
+    FailedPasswordAttemptCount int,
+    FailedPasswordAttemptWindowStart datetime,
+    FailedPasswordAnswerAttemptCount int,
+    FailedPasswordAnswerAttemptWindowStart datetime
 );
