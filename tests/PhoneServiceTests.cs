@@ -10,7 +10,7 @@ namespace Tests
     public class PhoneServiceTests
     {
         // Two e-mails' shopping lists, as crearListaCompra leaves them.
-        public static void Listas()
+        internal static void Listas()
         {
             Database.Fresh();
             Database.Execute("INSERT INTO ListaCompra (email, nombreAlimento, cantidad) VALUES ('ana@gesali', 'Manzana', 3), ('bea@gesali', 'Pera', 1), ('ana@gesali', 'Arroz', 200)");

@@ -1210,4 +1210,585 @@ namespace TFC_Proyecto.Web {
         }
         #endregion
     }
+    
+    /// <summary>
+    /// The 'User' entity class.
+    /// </summary>
+    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/TFC_Proyecto.Web")]
+    public sealed partial class User : Entity, global::System.Security.Principal.IIdentity, global::System.Security.Principal.IPrincipal {
+        
+        private string _name;
+        
+        private IEnumerable<string> _roles;
+        
+        #region Extensibility Method Definitions
+        
+        /// <summary>
+        /// This method is invoked from the constructor once initialization is complete and
+        /// can be used for further object setup.
+        /// </summary>
+        partial void OnCreated();
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnNameChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnNameChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnRolesChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnRolesChanging(IEnumerable<string> value);
+        #endregion
+        
+        #region Default Constructor
+
+        public User() {
+            this.OnCreated();
+        }
+        #endregion
+        
+        #region Data Members
+        
+        /// <summary>
+        /// Gets or sets the 'Name' value.
+        /// </summary>
+        [DataMember()]
+        [Editable(false, AllowInitialValue=true)]
+        [Key()]
+        public string Name {
+            get {
+                return this._name;
+            }
+            set {
+                if ((this._name != value)) {
+                    this.OnNameChanging(value);
+                    this.ValidateProperty("Name", value);
+                    this._name = value;
+                    this.RaisePropertyChanged("Name");
+                    this.OnNameChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'Roles' value.
+        /// </summary>
+        [DataMember()]
+        [Editable(false)]
+        public IEnumerable<string> Roles {
+            get {
+                return this._roles;
+            }
+            set {
+                if ((this._roles != value)) {
+                    this.OnRolesChanging(value);
+                    this.ValidateProperty("Roles", value);
+                    this._roles = value;
+                    this.RaisePropertyChanged("Roles");
+                    this.OnRolesChanged();
+                }
+            }
+        }
+        #endregion
+        
+        #region IIdentity and IPrincipal
+        
+        string global::System.Security.Principal.IIdentity.AuthenticationType {
+            get {
+                return string.Empty;
+            }
+        }
+        
+        /// <summary>
+        /// Gets a value indicating whether the user is authenticated.
+        /// </summary>
+        public bool IsAuthenticated {
+            get {
+                return (true != string.IsNullOrEmpty(this.Name));
+            }
+        }
+        
+        string global::System.Security.Principal.IIdentity.Name {
+            get {
+                return this.Name;
+            }
+        }
+        
+        global::System.Security.Principal.IIdentity global::System.Security.Principal.IPrincipal.Identity {
+            get {
+                return this;
+            }
+        }
+        
+        /// <summary>
+        /// Gets a value indicating whether the user is in the specified role.
+        /// </summary>
+        /// <param name="role">The name of the role.</param>
+        /// <returns>Whether the user is in the role.</returns>
+        public bool IsInRole(string role) {
+            if ((this.Roles == null)) {
+                return false;
+            }
+            return this.Roles.Contains(role);
+        }
+        #endregion
+        #region Entity Identity
+        
+        public override object GetIdentity() {
+            return this._name;
+        }
+        #endregion
+    }
+    
+    /// <summary>
+    /// The 'Usuario' entity class.
+    /// </summary>
+    [DataContract(Namespace="http://schemas.datacontract.org/2004/07/TFC_Proyecto.Web")]
+    public sealed partial class Usuario : Entity {
+        
+        private string _activo;
+        
+        private EntityRef<Agendum> _agendum;
+        
+        private EntityCollection<Alimento> _alimentoes;
+        
+        private string _email;
+        
+        private string _esadmin;
+        
+        private string _estilo;
+        
+        private Nullable<int> _idAgenda;
+        
+        private int _idUsuario;
+        
+        private string _nombre;
+        
+        private string _password;
+        
+        private EntityCollection<Plato> _platoes;
+        
+        private EntityCollection<TipoAlimento> _tipoAlimentoes;
+        
+        #region Extensibility Method Definitions
+        
+        /// <summary>
+        /// This method is invoked from the constructor once initialization is complete and
+        /// can be used for further object setup.
+        /// </summary>
+        partial void OnCreated();
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnactivoChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnactivoChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnemailChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnemailChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnesadminChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnesadminChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnestiloChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnestiloChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnidAgendaChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnidAgendaChanging(Nullable<int> value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnidUsuarioChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnidUsuarioChanging(int value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnNombreChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnNombreChanging(string value);
+        
+        /// <summary>
+        /// This method is invoked from the setter after the property value has been changed.
+        /// </summary>
+        partial void OnpasswordChanged();
+        
+        /// <summary>
+        /// This method is invoked from the setter prior to property change notifications being fired.
+        /// </summary>
+        /// <param name="value">The new property value.</param>
+        partial void OnpasswordChanging(string value);
+        #endregion
+        
+        #region Default Constructor
+
+        public Usuario() {
+            this.OnCreated();
+        }
+        #endregion
+        
+        #region Data Members
+        
+        /// <summary>
+        /// Gets or sets the 'activo' value.
+        /// </summary>
+        [DataMember()]
+        [Required()]
+        [StringLength(1)]
+        public string activo {
+            get {
+                return this._activo;
+            }
+            set {
+                if ((this._activo != value)) {
+                    this.OnactivoChanging(value);
+                    this.RaiseDataMemberChanging("activo");
+                    this.ValidateProperty("activo", value);
+                    this._activo = value;
+                    this.RaiseDataMemberChanged("activo");
+                    this.OnactivoChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'email' value.
+        /// </summary>
+        [DataMember()]
+        [Required()]
+        [StringLength(50)]
+        public string email {
+            get {
+                return this._email;
+            }
+            set {
+                if ((this._email != value)) {
+                    this.OnemailChanging(value);
+                    this.RaiseDataMemberChanging("email");
+                    this.ValidateProperty("email", value);
+                    this._email = value;
+                    this.RaiseDataMemberChanged("email");
+                    this.OnemailChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'esadmin' value.
+        /// </summary>
+        [DataMember()]
+        [Required()]
+        [StringLength(1)]
+        public string esadmin {
+            get {
+                return this._esadmin;
+            }
+            set {
+                if ((this._esadmin != value)) {
+                    this.OnesadminChanging(value);
+                    this.RaiseDataMemberChanging("esadmin");
+                    this.ValidateProperty("esadmin", value);
+                    this._esadmin = value;
+                    this.RaiseDataMemberChanged("esadmin");
+                    this.OnesadminChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'estilo' value.
+        /// </summary>
+        [DataMember()]
+        [StringLength(50)]
+        public string estilo {
+            get {
+                return this._estilo;
+            }
+            set {
+                if ((this._estilo != value)) {
+                    this.OnestiloChanging(value);
+                    this.RaiseDataMemberChanging("estilo");
+                    this.ValidateProperty("estilo", value);
+                    this._estilo = value;
+                    this.RaiseDataMemberChanged("estilo");
+                    this.OnestiloChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'idAgenda' value.
+        /// </summary>
+        [DataMember()]
+        [RoundtripOriginal()]
+        public Nullable<int> idAgenda {
+            get {
+                return this._idAgenda;
+            }
+            set {
+                if ((this._idAgenda != value)) {
+                    this.OnidAgendaChanging(value);
+                    this.RaiseDataMemberChanging("idAgenda");
+                    this.ValidateProperty("idAgenda", value);
+                    this._idAgenda = value;
+                    this.RaiseDataMemberChanged("idAgenda");
+                    this.OnidAgendaChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'idUsuario' value.
+        /// </summary>
+        [DataMember()]
+        [Editable(false, AllowInitialValue=true)]
+        [Key()]
+        [RoundtripOriginal()]
+        public int idUsuario {
+            get {
+                return this._idUsuario;
+            }
+            set {
+                if ((this._idUsuario != value)) {
+                    this.OnidUsuarioChanging(value);
+                    this.ValidateProperty("idUsuario", value);
+                    this._idUsuario = value;
+                    this.RaisePropertyChanged("idUsuario");
+                    this.OnidUsuarioChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'Nombre' value.
+        /// </summary>
+        [DataMember()]
+        [Required()]
+        [StringLength(50)]
+        public string Nombre {
+            get {
+                return this._nombre;
+            }
+            set {
+                if ((this._nombre != value)) {
+                    this.OnNombreChanging(value);
+                    this.RaiseDataMemberChanging("Nombre");
+                    this.ValidateProperty("Nombre", value);
+                    this._nombre = value;
+                    this.RaiseDataMemberChanged("Nombre");
+                    this.OnNombreChanged();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'password' value.
+        /// </summary>
+        [DataMember()]
+        [Required()]
+        [StringLength(50)]
+        public string password {
+            get {
+                return this._password;
+            }
+            set {
+                if ((this._password != value)) {
+                    this.OnpasswordChanging(value);
+                    this.RaiseDataMemberChanging("password");
+                    this.ValidateProperty("password", value);
+                    this._password = value;
+                    this.RaiseDataMemberChanged("password");
+                    this.OnpasswordChanged();
+                }
+            }
+        }
+        #endregion
+        
+        #region Association Collections
+        
+        /// <summary>
+        /// Gets the 'Alimentoes' collection.
+        /// </summary>
+        [Association("Usuario_Alimento", "idUsuario", "propietario")]
+        [XmlIgnore()]
+        public EntityCollection<Alimento> Alimentoes {
+            get {
+                if ((this._alimentoes == null)) {
+                    this._alimentoes = new EntityCollection<Alimento>(this, "Alimentoes", this.FilterAlimentoes, this.AttachAlimentoes, this.DetachAlimentoes);
+                }
+                return this._alimentoes;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the 'Platoes' collection.
+        /// </summary>
+        [Association("Usuario_Plato", "idUsuario", "propietario")]
+        [XmlIgnore()]
+        public EntityCollection<Plato> Platoes {
+            get {
+                if ((this._platoes == null)) {
+                    this._platoes = new EntityCollection<Plato>(this, "Platoes", this.FilterPlatoes, this.AttachPlatoes, this.DetachPlatoes);
+                }
+                return this._platoes;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the 'TipoAlimentoes' collection.
+        /// </summary>
+        [Association("Usuario_TipoAlimento", "idUsuario", "propietario")]
+        [XmlIgnore()]
+        public EntityCollection<TipoAlimento> TipoAlimentoes {
+            get {
+                if ((this._tipoAlimentoes == null)) {
+                    this._tipoAlimentoes = new EntityCollection<TipoAlimento>(this, "TipoAlimentoes", this.FilterTipoAlimentoes, this.AttachTipoAlimentoes, this.DetachTipoAlimentoes);
+                }
+                return this._tipoAlimentoes;
+            }
+        }
+        
+        private void AttachAlimentoes(Alimento entity) {
+            entity.Usuario = this;
+        }
+        
+        private void DetachAlimentoes(Alimento entity) {
+            entity.Usuario = null;
+        }
+        
+        private bool FilterAlimentoes(Alimento entity) {
+            return (entity.propietario == this.idUsuario);
+        }
+        
+        private void AttachPlatoes(Plato entity) {
+            entity.Usuario = this;
+        }
+        
+        private void DetachPlatoes(Plato entity) {
+            entity.Usuario = null;
+        }
+        
+        private bool FilterPlatoes(Plato entity) {
+            return (entity.propietario == this.idUsuario);
+        }
+        
+        private void AttachTipoAlimentoes(TipoAlimento entity) {
+            entity.Usuario = this;
+        }
+        
+        private void DetachTipoAlimentoes(TipoAlimento entity) {
+            entity.Usuario = null;
+        }
+        
+        private bool FilterTipoAlimentoes(TipoAlimento entity) {
+            return (entity.propietario == this.idUsuario);
+        }
+        #endregion
+        #region Entity Identity
+        
+        public override object GetIdentity() {
+            return this._idUsuario;
+        }
+        #endregion
+        #region Association Entity Refs
+        
+        /// <summary>
+        /// Gets or sets the 'Agendum' entity.
+        /// </summary>
+        [Association("Agendum_Usuario", "idAgenda", "idAgenda", IsForeignKey=true)]
+        [XmlIgnore()]
+        public Agendum Agendum {
+            get {
+                if ((this._agendum == null)) {
+                    this._agendum = new EntityRef<Agendum>(this, "Agendum", this.FilterAgendum);
+                }
+                return this._agendum.Entity;
+            }
+            set {
+                Agendum previous = this.Agendum;
+                if ((previous != value)) {
+                    this.ValidateProperty("Agendum", value);
+                    if ((previous != null)) {
+                        this._agendum.Entity = null;
+                        previous.Usuarios.Remove(this);
+                    }
+                    if ((value != null)) {
+                        this.idAgenda = value.idAgenda;
+                    }
+                    else {
+                        this.idAgenda = default(Nullable<int>);
+                    }
+                    this._agendum.Entity = value;
+                    if ((value != null)) {
+                        value.Usuarios.Add(this);
+                    }
+                    this.RaisePropertyChanged("Agendum");
+                }
+            }
+        }
+        
+        private bool FilterAgendum(Agendum entity) {
+            return (entity.idAgenda == this.idAgenda);
+        }
+        #endregion
+    }
 }

@@ -146,6 +146,145 @@ namespace TFC_Proyecto.Web {
             }
         }
     }
+    
+    /// <summary>
+    /// The values a new user is registered with: the 'RegistrationData' entity class.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TFC_Proyecto.Web")]
+    public sealed class RegistrationData : Entity {
+        
+        private string _answer;
+        
+        private string _email;
+        
+        private string _friendlyName;
+        
+        private string _question;
+        
+        private string _userName;
+        
+        /// <summary>
+        /// Gets or sets the answer to the security question.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Answer {
+            get {
+                return this._answer;
+            }
+            set {
+                if ((this._answer != value)) {
+                    this.RaiseDataMemberChanging("Answer");
+                    this.ValidateProperty("Answer", value);
+                    this._answer = value;
+                    this.RaiseDataMemberChanged("Answer");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the e-mail address.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this._email;
+            }
+            set {
+                if ((this._email != value)) {
+                    this.RaiseDataMemberChanging("Email");
+                    this.ValidateProperty("Email", value);
+                    this._email = value;
+                    this.RaiseDataMemberChanged("Email");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the friendly name.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FriendlyName {
+            get {
+                return this._friendlyName;
+            }
+            set {
+                if ((this._friendlyName != value)) {
+                    this.RaiseDataMemberChanging("FriendlyName");
+                    this.ValidateProperty("FriendlyName", value);
+                    this._friendlyName = value;
+                    this.RaiseDataMemberChanged("FriendlyName");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the security question.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Question {
+            get {
+                return this._question;
+            }
+            set {
+                if ((this._question != value)) {
+                    this.RaiseDataMemberChanging("Question");
+                    this.ValidateProperty("Question", value);
+                    this._question = value;
+                    this.RaiseDataMemberChanged("Question");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the user name.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [Editable(false, AllowInitialValue=true)]
+        [Key()]
+        public string UserName {
+            get {
+                return this._userName;
+            }
+            set {
+                if ((this._userName != value)) {
+                    this.ValidateProperty("UserName", value);
+                    this._userName = value;
+                    this.RaisePropertyChanged("UserName");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Computes the identity of the entity: its user name.
+        /// </summary>
+        public override object GetIdentity() {
+            return this._userName;
+        }
+    }
+    
+    /// <summary>
+    /// The status of a user creation: the 'CreateUserStatus' enumeration.
+    /// </summary>
+    public enum CreateUserStatus {
+        
+        Success = 0,
+        
+        InvalidUserName = 1,
+        
+        InvalidPassword = 2,
+        
+        InvalidQuestion = 3,
+        
+        InvalidAnswer = 4,
+        
+        InvalidEmail = 5,
+        
+        DuplicateUserName = 6,
+        
+        DuplicateEmail = 7,
+        
+        Failure = 8,
+    }
 }
 
 #pragma warning restore 1591
