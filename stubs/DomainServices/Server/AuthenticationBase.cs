@@ -15,14 +15,6 @@ namespace System.ServiceModel.DomainServices.Server.ApplicationServices
         public string Name { get; set; }
 
         public IEnumerable<string> Roles { get; set; }
-
-        public bool IsAuthenticated
-        {
-            get
-            {
-                return !string.IsNullOrEmpty(this.Name);
-            }
-        }
     }
 
     public abstract class AuthenticationBase<T> : DomainService where T : UserBase, new()

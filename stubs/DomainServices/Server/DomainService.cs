@@ -23,7 +23,6 @@ namespace System.ServiceModel.DomainServices.Server
     [AttributeUsage(AttributeTargets.Method)]
     public sealed class QueryAttribute : Attribute
     {
-        public bool IsDefault { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
