@@ -8,12 +8,6 @@ namespace SqlServerReplacement
 
     public class TSqlSqliteConnection : DbConnection
     {
-        static TSqlSqliteConnection()
-        {
-            SqliteFunction.RegisterFunction(typeof(CharIndexFunction));
-            SqliteFunction.RegisterFunction(typeof(LenFunction));
-        }
-
         public TSqlSqliteConnection()
             : this(null)
         {
@@ -95,33 +89,6 @@ namespace SqlServerReplacement
                 this.Inner.Dispose();
             }
             base.Dispose(disposing);
-        }
-    }
-
-    // T-SQL CHARINDEX(find, text [, start]): 1-based, 0 when absent; case-insensitive like SQL Server's default collation.
-    [SqliteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
-    internal class CharIndexFunction : SqliteFunction
-    {
-        public override object Invoke(object[] args)
-        {
-            if (args[0] is DBNull || args[1] is DBNull)
-            {
-                return DBNull.Value;
-            }
-            string find = Convert.ToString(args[0]);
-            string text = Convert.ToString(args[1]);
-            int start = args.Length > 2 ? Math.Max(Convert.ToInt32(args[2]) - 1, 0) : 0;
-            return find.Length == 0 || start > text.Length ? 0 : text.IndexOf(find, start, StringComparison.OrdinalIgnoreCase) + 1;
-        }
-    }
-
-    // T-SQL LEN(text): length without trailing blanks.
-    [SqliteFunction(Name = "LEN", Arguments = 1, FuncType = FunctionType.Scalar)]
-    internal class LenFunction : SqliteFunction
-    {
-        public override object Invoke(object[] args)
-        {
-            return args[0] is DBNull ? (object)DBNull.Value : Convert.ToString(args[0]).TrimEnd(' ').Length;
         }
     }
 }
