@@ -19,10 +19,10 @@ namespace Tests
         {
             PhoneServiceTests.Listas();
             ServiceHost host = Host.Start();
+            MainPage page = (MainPage)new App().RootFrame.Content;
+            StackPanel alimentos = (StackPanel)page.FindName("SPAlimentos");
             try
             {
-                MainPage page = (MainPage)new App().RootFrame.Content;
-                StackPanel alimentos = (StackPanel)page.FindName("SPAlimentos");
                 ((TextBox)page.FindName("txtemail")).Text = "ana@gesali";
                 Click(page, "btnObtenerLista");
                 List<CheckBox> ana = Wait(alimentos, 2);
@@ -41,6 +41,11 @@ namespace Tests
             {
                 host.Close();
             }
+
+            // With the service unreachable the call fails: the page keeps what it shows.
+            Click(page, "btnObtenerLista");
+            Thread.Sleep(3000);
+            Assert.Equal(new[] { "Pera1" }, alimentos.Children.Cast<CheckBox>().Select(c => c.Content));
         }
 
         private static void Click(MainPage page, string button)

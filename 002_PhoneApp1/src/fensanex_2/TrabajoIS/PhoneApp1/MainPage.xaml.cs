@@ -40,6 +40,10 @@ namespace PhoneApp1
         }
         private void proxy_ObtenerListaCompraCompleted(object sender, ObtenerListaCompraCompletedEventArgs e) 
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
             SPAlimentos.Children.Clear();
             string nombreAlimento;
             List<ServiceReference.ListaCompra> productos = e.Result.ToList();
