@@ -79,7 +79,7 @@ namespace Tests
             macedonia.Alimento_Plato.Add(new Alimento_Plato { idAlimento = manzana.idAlimento, gramos = 100, calorias = 50 });
             Submit(context);
             GesAliContext other = new GesAliContext();
-            Plato plato = Load(other, other.GetPlatoByNameAndOwnerQuery("Mace", ana.idUsuario)).Single();
+            Plato plato = Load(other, other.GetPlatoByNameAndOwnerQuery("Macedonia", ana.idUsuario)).Single();
             Assert.Equal(new[] { "Macedonia" }, Load(other, other.GetPlatosListByNameAndOwnerQuery("M", global::TFC_Proyecto.Web.UtilidadesWeb.FILTRO_ALIMENTOS_USUARIO_ACTUAL, ana.idUsuario)).Select(p => p.nombre));
             Alimento_Plato item = Load(other, other.GetAlimentoPlatoByIdPlatoQuery(plato.idPlato)).Single();
             Assert.Equal("Manzana", item.Alimento.nombre);

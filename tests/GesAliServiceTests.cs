@@ -68,7 +68,7 @@ namespace Tests
         public void Dishes_and_their_foods_are_found_and_changed()
         {
             Assert.Equal(new[] { "Macedonia", "Manzana asada" }, Query<Plato>("GetPlatosList", "idUsuariologeado", ana.idUsuario).Select(p => p.nombre));
-            Plato plato = Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Mace", "idUsuariologeado", ana.idUsuario).Single();
+            Plato plato = Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Macedonia", "idUsuariologeado", ana.idUsuario).Single();
             Assert.Equal(2, plato.Alimento_Plato.Count);
             List<Alimento_Plato> foods = Query<Alimento_Plato>("GetAlimentoPlatoByIdPlato", "paramPlatoid", macedonia.idPlato);
             Assert.Equal(new[] { "Manzana", "Pera" }, foods.Select(p => p.Alimento.nombre).OrderBy(p => p));
@@ -76,7 +76,10 @@ namespace Tests
             Submit(DomainOperation.Delete, Ingredient(macedonia, pera, removed.id));
             Update(new Plato { idPlato = asada.idPlato, nombre = "Manzana al horno", propietario = ana.idUsuario }, null);
             Assert.Equal(new[] { "Manzana" }, Query<Alimento_Plato>("GetAlimentoPlatoByIdPlato", "paramPlatoid", macedonia.idPlato).Select(p => p.Alimento.nombre));
-            Assert.Equal("Manzana al horno", Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Manzana al", "idUsuariologeado", ana.idUsuario).Single().nombre);
+            Assert.Equal("Manzana al horno", Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Manzana al horno", "idUsuariologeado", ana.idUsuario).Single().nombre);
+            // One dish by its whole name, among the user's and the shared ones.
+            Assert.Empty(Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Manzana", "idUsuariologeado", ana.idUsuario));
+            Assert.Empty(Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Manzana al horno", "idUsuariologeado", bea.idUsuario));
         }
 
         [Fact]
@@ -108,6 +111,7 @@ namespace Tests
             Assert.Equal(new[] { "Fruta", "Mis frutas" }, types(all));
             Assert.Equal(new[] { "Fruta" }, types("otro"));
 
+            Submit(DomainOperation.Insert, new Plato { nombre = "Melon con jamon", propietario = bea.idUsuario });
             Func<string, string[]> dishes = filter => Query<Plato>("GetPlatosListByNameAndOwner", "nombrePlato", "M", "filtroPropietario", filter, "idUsuariologeado", ana.idUsuario).Select(p => p.nombre).ToArray();
             Assert.Equal(new[] { "Macedonia", "Manzana asada" }, dishes(all));
             Assert.Equal(new[] { "Manzana asada" }, dishes(mine));

@@ -148,9 +148,9 @@ namespace System.ServiceModel.DomainServices.Client
     }
 
     // The signed-in principal, shared by every WebDomainClient: the web host carries it from one request to the next
-    // as the forms authentication cookie does.
+    // as the forms authentication cookie does; anonymous until someone signs in.
     internal static class Cookie
     {
-        internal static IPrincipal User { get; set; }
+        internal static IPrincipal User { get; set; } = new GenericPrincipal(new GenericIdentity(string.Empty), new string[0]);
     }
 }

@@ -30,6 +30,14 @@ namespace System.ServiceModel.DomainServices.Server
     {
     }
 
+    // An operation's error meant for the client.
+    public class DomainException : Exception
+    {
+        public DomainException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+
     public enum DomainOperation
     {
         None,

@@ -241,7 +241,7 @@ namespace TFC_Proyecto.Web.Services
         {
             if (UtilidadesWeb.FILTRO_ALIMENTOS_TODOS.Equals(filtroPropietario))
             {
-                return this.ObjectContext.Platoes.Where(p => p.nombre.StartsWith(nombrePlato)).OrderBy(p => p.nombre);
+                return this.ObjectContext.Platoes.Where(p => p.nombre.StartsWith(nombrePlato) && (p.propietario == idUsuariologeado || p.propietario == null)).OrderBy(p => p.nombre);
             }
             else
             {
@@ -252,7 +252,7 @@ namespace TFC_Proyecto.Web.Services
         public Plato GetPlatoByNameAndOwner(string nombrePlato, int idUsuariologeado)
         {
 
-            return this.ObjectContext.Platoes.Include("Alimento_Plato").Where(p => p.nombre.StartsWith(nombrePlato)).FirstOrDefault();
+            return this.ObjectContext.Platoes.Include("Alimento_Plato").Where(p => p.nombre.Equals(nombrePlato) && (p.propietario == idUsuariologeado || p.propietario == null)).FirstOrDefault();
 
         }
 
@@ -487,8 +487,9 @@ namespace TFC_Proyecto.Web.Services
                     }
                 }
             }
-            catch (InvalidOperationException)
+            catch (InvalidOperationException e)
             {
+                throw new DomainException(e.Message, e);
             }
         }
 
@@ -502,8 +503,9 @@ namespace TFC_Proyecto.Web.Services
                     tfc.ExecuteStoreCommand("UPDATE Usuario SET estilo = {0} WHERE idusuario = {1}", nuevoestilo, idusuario);
                 }
             }
-            catch (InvalidOperationException)
+            catch (InvalidOperationException e)
             {
+                throw new DomainException(e.Message, e);
             }       
         }   
     }

@@ -26,7 +26,7 @@ namespace TFC_Proyecto.Web
 
         public IEnumerable<RegistrationData> GetUsers()
         {
-            return Membership.GetAllUsers().Cast<MembershipUser>()
+            return Membership.GetAllUsers().Cast<MembershipUser>().Where(p => p.UserName == this.ServiceContext.User.Identity.Name)
                 .Select(p => new RegistrationData { UserName = p.UserName, Email = p.Email, Question = p.PasswordQuestion });
         }
     }
