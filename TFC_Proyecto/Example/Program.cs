@@ -14,9 +14,9 @@ namespace TFC_Proyecto.Example
     using UtilidadesWeb = Server::TFC_Proyecto.Web.UtilidadesWeb;
 
     // The README's example: it plays the web host. It makes the database from the schema script in the folder it is
-    // given (by default GesAliExample in the temporary folder), then runs the jobs J1 to J7 through the client's
-    // GesAliContext, whose WebDomainClient reaches GesAliService in this process, registers a user and signs in,
-    // and prints what came back.
+    // given (by default GesAliExample in the temporary folder), then keeps agendas, foods, dishes, food types, days,
+    // users and a shopping list through the client's GesAliContext, whose WebDomainClient reaches GesAliService in
+    // this process, registers a user and signs in, and prints what came back.
     public static class Program
     {
         public static void Main(string[] args)
@@ -34,7 +34,7 @@ namespace TFC_Proyecto.Example
             semana.nombre = "Semana de Ana";
             ana.Agendum = semana;
             Submit(context);
-            Print("J1 agendas", Load(context, context.GetAgendaQuery()).Select(p => p.idAgenda + " " + p.nombre + " (" + p.Usuarios.Count() + " usuario)"));
+            Print("agendas", Load(context, context.GetAgendaQuery()).Select(p => p.idAgenda + " " + p.nombre + " (" + p.Usuarios.Count() + " usuario)"));
 
             Alimento manzana = new Alimento { nombre = "Manzana", calorias = 52, gramos = 100, idTipoAlimento = fruta.idTipoAlimento };
             Alimento pera = new Alimento { nombre = "Pera", calorias = 57, gramos = 100, idTipoAlimento = fruta.idTipoAlimento, propietario = ana.idUsuario };
@@ -42,7 +42,7 @@ namespace TFC_Proyecto.Example
             context.Alimentos.Add(pera);
             Submit(context);
             GesAliContext other = new GesAliContext();
-            Print("J2 foods of Ana named P*", Load(other, other.GetAlimentosListByNameAndOwnerQuery("P", UtilidadesWeb.FILTRO_ALIMENTOS_TODOS, ana.idUsuario)).Select(p => p.nombre + " (" + p.TipoAlimento.nombre + ")"));
+            Print("foods of Ana named P*", Load(other, other.GetAlimentosListByNameAndOwnerQuery("P", UtilidadesWeb.FILTRO_ALIMENTOS_TODOS, ana.idUsuario)).Select(p => p.nombre + " (" + p.TipoAlimento.nombre + ")"));
 
             Plato macedonia = new Plato { nombre = "Macedonia", propietario = ana.idUsuario };
             context.Platos.Add(macedonia);
@@ -50,10 +50,10 @@ namespace TFC_Proyecto.Example
             macedonia.Alimento_Plato.Add(new Alimento_Plato { idAlimento = manzana.idAlimento, gramos = 150, calorias = 78 });
             macedonia.Alimento_Plato.Add(new Alimento_Plato { idAlimento = pera.idAlimento, gramos = 150, calorias = 85 });
             Submit(context);
-            Print("J3 foods of Macedonia", Load(other, other.GetAlimentoPlatoByIdPlatoQuery(macedonia.idPlato)).Select(p => p.Alimento.nombre + " " + p.gramos + " g"));
-            Print("J2 Pera has dependencies", new[] { other.hasAlimentoDependencies(pera.idAlimento).Value.ToString() });
+            Print("foods of Macedonia", Load(other, other.GetAlimentoPlatoByIdPlatoQuery(macedonia.idPlato)).Select(p => p.Alimento.nombre + " " + p.gramos + " g"));
+            Print("Pera has dependencies", new[] { other.hasAlimentoDependencies(pera.idAlimento).Value.ToString() });
 
-            Print("J4 food types of Ana", Load(other, other.GetTipoAlimentoesQuery(ana.idUsuario)).Select(p => p.nombre + " has dependencies: " + other.hasTipoAlimentoDependencies(p.idTipoAlimento).Value));
+            Print("food types of Ana", Load(other, other.GetTipoAlimentoesQuery(ana.idUsuario)).Select(p => p.nombre + " has dependencies: " + other.hasTipoAlimentoDependencies(p.idTipoAlimento).Value));
 
             Dia lunes = new Dia { fecha = new DateTime(2024, 1, 1), idAgenda = semana.idAgenda };
             Dia martes = new Dia { fecha = new DateTime(2024, 1, 2), idAgenda = semana.idAgenda };
@@ -64,23 +64,23 @@ namespace TFC_Proyecto.Example
             lunes.Dia_Comida.Add(new Dia_Comida { nombre = "Pan" });
             martes.Dia_Comida.Add(new Dia_Comida { nombre = "Macedonia" });
             Submit(context);
-            Print("J5 days of the week", Load(other, other.GetDiasPorAgendaYFechasQuery(semana.idAgenda, new DateTime(2024, 1, 1), new DateTime(2024, 1, 7)))
+            Print("days of the week", Load(other, other.GetDiasPorAgendaYFechasQuery(semana.idAgenda, new DateTime(2024, 1, 1), new DateTime(2024, 1, 7)))
                 .Select(p => p.fecha.ToString("yyyy-MM-dd") + ": " + string.Join(", ", p.Dia_Comida.Select(c => c.nombre))));
 
             Usuario login = other.GetUsuarioLogin("ana@gesali", "secreto").Value;
             other.actualizarEstilo("oscuro", login.idUsuario);
             GesAliContext third = new GesAliContext();
-            Print("J6 login " + login.email + ", active users", Load(third, third.GetUsuariosActivosListQuery()).Select(p => p.Nombre + " (estilo " + p.estilo + ")"));
+            Print("login " + login.email + ", active users", Load(third, third.GetUsuariosActivosListQuery()).Select(p => p.Nombre + " (estilo " + p.estilo + ")"));
 
             other.crearListaCompra(semana.idAgenda, ana.idUsuario, ana.email, new DateTime(2024, 1, 1), new DateTime(2024, 1, 7));
-            Print("J7 shopping list of " + ana.email, Load(other, other.GetListaComprasQuery()).Select(p => p.nombreAlimento + " x" + p.cantidad));
+            Print("shopping list of " + ana.email, Load(other, other.GetListaComprasQuery()).Select(p => p.nombreAlimento + " x" + p.cantidad));
 
             new WebContext();
             UserRegistrationContext registration = new UserRegistrationContext();
-            Print("J9 registration of ana", new[] { registration.CreateUser(new RegistrationData { UserName = "ana", Email = ana.email }, "secreto").Value.ToString() });
+            Print("registration of ana", new[] { registration.CreateUser(new RegistrationData { UserName = "ana", Email = ana.email }, "secreto").Value.ToString() });
             AuthenticationContext authentication = new AuthenticationContext();
             Load(authentication, authentication.LoginQuery("ana", "secreto", false, null));
-            Print("J8 signed in", new[] { WebContext.Current.User.Name });
+            Print("signed in", new[] { WebContext.Current.User.Name });
         }
 
         private static void MakeDatabase(string folder)
