@@ -49,7 +49,6 @@ namespace PhoneApp1
             List<ServiceReference.ListaCompra> productos = e.Result.ToList();
             for (int i = 0; i < productos.Count; i++)
             {
-                nombreAlimento = "";
                 nombreAlimento=productos[i].nombreAlimento;
                 nombreAlimento = nombreAlimento + productos[i].cantidad;
                 checkboxComida = new CheckBox();

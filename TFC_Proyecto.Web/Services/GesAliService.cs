@@ -158,18 +158,14 @@ namespace TFC_Proyecto.Web.Services
         [Query]
         public IEnumerable<Dia> GetDiasPorAgendaYFechas(int idAgenda, DateTime fechaInicio, DateTime fechaFin)
         {
-            System.Collections.Generic.IEnumerable<Dia> query;
-            query = this.ObjectContext.Dias.Include("Dia_Comida").Where(p => p.idAgenda == idAgenda && p.fecha >= fechaInicio && p.fecha <= fechaFin).OrderBy(p => p.fecha);
-            return query;
+            return this.ObjectContext.Dias.Include("Dia_Comida").Where(p => p.idAgenda == idAgenda && p.fecha >= fechaInicio && p.fecha <= fechaFin).OrderBy(p => p.fecha);
         }
 
 
         [Query]
         public IEnumerable<Dia> GetTodosDiasPorAgenda(int idAgenda)
         {
-            System.Collections.Generic.IEnumerable<Dia> query;
-            query = this.ObjectContext.Dias.Include("Dia_Comida").Where(p => p.idAgenda == idAgenda).OrderBy(p => p.fecha);
-            return query;
+            return this.ObjectContext.Dias.Include("Dia_Comida").Where(p => p.idAgenda == idAgenda).OrderBy(p => p.fecha);
         }
 
 
@@ -414,9 +410,8 @@ namespace TFC_Proyecto.Web.Services
         [Invoke]
         public void crearListaCompra(int idAgenda, int idusuario, string emailusuario, DateTime fechaInicio, DateTime fechaFin)
         {
-            List<ListaCompra> listaCompra = new List<ListaCompra>();
-            ListaCompra listacomprados = new ListaCompra();
-            Dictionary<String, ListaCompra> myDictionary = new Dictionary<String, ListaCompra>();
+            ListaCompra elementoLista;
+            Dictionary<String, ListaCompra> elementosPorAlimento = new Dictionary<String, ListaCompra>();
             List<Dia> dias;
             List<Dia_Comida> comidas;
             bool isPlato = false;
@@ -431,7 +426,6 @@ namespace TFC_Proyecto.Web.Services
                     for (var i = 0; i < dias.Count; i++)
                     {
 
-                        comidas = null;
                         comidas = dias[i].Dia_Comida.ToList<Dia_Comida>();
                         // Por cada dia de la agenda, recorremos las comidas:
                         for (var j = 0; j < comidas.Count<Dia_Comida>(); j++)
@@ -441,37 +435,37 @@ namespace TFC_Proyecto.Web.Services
                             {
                                 isPlato = true;
 
-                                listacomprados = new ListaCompra();
-                                listacomprados.nombreAlimento = strAlimentoNombre;
-                                listacomprados.email = emailusuario;
-                                if (myDictionary.ContainsKey(strAlimentoNombre))
+                                elementoLista = new ListaCompra();
+                                elementoLista.nombreAlimento = strAlimentoNombre;
+                                elementoLista.email = emailusuario;
+                                if (elementosPorAlimento.ContainsKey(strAlimentoNombre))
                                 {
 
-                                    listacomprados.cantidad = myDictionary[strAlimentoNombre].cantidad + 1;
-                                    myDictionary[strAlimentoNombre] = listacomprados;
+                                    elementoLista.cantidad = elementosPorAlimento[strAlimentoNombre].cantidad + 1;
+                                    elementosPorAlimento[strAlimentoNombre] = elementoLista;
                                 }
                                 else
                                 {
-                                    listacomprados.cantidad = 1;
-                                    myDictionary.Add(strAlimentoNombre, listacomprados);
+                                    elementoLista.cantidad = 1;
+                                    elementosPorAlimento.Add(strAlimentoNombre, elementoLista);
                                 }
 
                             }
                             if (!isPlato)
                             {
-                                listacomprados = new ListaCompra();
-                                listacomprados.nombreAlimento = comidas[j].nombre;
-                                listacomprados.email = emailusuario;
+                                elementoLista = new ListaCompra();
+                                elementoLista.nombreAlimento = comidas[j].nombre;
+                                elementoLista.email = emailusuario;
 
-                                if (myDictionary.ContainsKey(comidas[j].nombre))
+                                if (elementosPorAlimento.ContainsKey(comidas[j].nombre))
                                 {
-                                    listacomprados.cantidad = myDictionary[comidas[j].nombre].cantidad + 1;
-                                    myDictionary[comidas[j].nombre] = listacomprados;
+                                    elementoLista.cantidad = elementosPorAlimento[comidas[j].nombre].cantidad + 1;
+                                    elementosPorAlimento[comidas[j].nombre] = elementoLista;
                                 }
                                 else
                                 {
-                                    listacomprados.cantidad = 1;
-                                    myDictionary.Add(comidas[j].nombre, listacomprados);
+                                    elementoLista.cantidad = 1;
+                                    elementosPorAlimento.Add(comidas[j].nombre, elementoLista);
                                 }
 
                             }
@@ -481,7 +475,7 @@ namespace TFC_Proyecto.Web.Services
 
                     // antes de almacenarlo eliminamos los datos anteriores:
                     tfc.ExecuteStoreCommand("DELETE FROM ListaCompra WHERE email = {0}", emailusuario);
-                    foreach (KeyValuePair<String, ListaCompra> kvp in myDictionary)
+                    foreach (KeyValuePair<String, ListaCompra> kvp in elementosPorAlimento)
                     {
                         tfc.ExecuteStoreCommand("INSERT INTO ListaCompra (email, nombreAlimento, cantidad) VALUES({0},{1},{2}) ", kvp.Value.email, kvp.Value.nombreAlimento, kvp.Value.cantidad);
                     }
