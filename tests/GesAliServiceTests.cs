@@ -12,7 +12,7 @@ namespace Tests
     public class GesAliServiceTests
     {
         private readonly Usuario ana, bea, admin;
-        private readonly TipoAlimento fruta, deAna;
+        private readonly TipoAlimento fruta, deAna, verdura;
         private readonly Alimento manzana, pera, mandarina, melon;
         private readonly Plato macedonia, asada;
         private readonly Agendum semana;
@@ -26,7 +26,8 @@ namespace Tests
             Submit(DomainOperation.Insert, ana, bea, admin);
             fruta = new TipoAlimento { nombre = "Fruta" };
             deAna = new TipoAlimento { nombre = "Mis frutas", propietario = ana.idUsuario };
-            Submit(DomainOperation.Insert, fruta, deAna, new TipoAlimento { nombre = "Verdura", propietario = bea.idUsuario });
+            verdura = new TipoAlimento { nombre = "Verdura", propietario = bea.idUsuario };
+            Submit(DomainOperation.Insert, fruta, deAna, verdura);
             manzana = Food("Manzana", null, fruta);
             pera = Food("Pera", null, fruta);
             mandarina = Food("Mandarina", ana.idUsuario, deAna);
@@ -126,7 +127,7 @@ namespace Tests
             Submit(DomainOperation.Insert, new Plato { nombre = "Vacio" });
             Assert.False((bool)Invoke("hasPlatoDependencies", "idPlato", Query<Plato>("GetPlatoByNameAndOwner", "nombrePlato", "Vacio", "idUsuariologeado", 0).Single().idPlato));
             Assert.True((bool)Invoke("hasTipoAlimentoDependencies", "idTipoAlimento", fruta.idTipoAlimento));
-            Assert.False((bool)Invoke("hasTipoAlimentoDependencies", "idTipoAlimento", deAna.idTipoAlimento + 1));
+            Assert.False((bool)Invoke("hasTipoAlimentoDependencies", "idTipoAlimento", verdura.idTipoAlimento));
         }
 
         [Fact]

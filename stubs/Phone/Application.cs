@@ -41,14 +41,14 @@ namespace System.Windows
             foreach (XmlAttribute attribute in element.Attributes)
             {
                 PropertyInfo property = target.GetType().GetProperty(attribute.LocalName);
-                EventInfo handler = target.GetType().GetEvent(attribute.LocalName);
+                EventInfo eventInfo = target.GetType().GetEvent(attribute.LocalName);
                 if (property != null && property.PropertyType.IsAssignableFrom(typeof(string)))
                 {
                     property.SetValue(target, attribute.Value);
                 }
-                else if (handler != null)
+                else if (eventInfo != null)
                 {
-                    handler.AddEventHandler(target, Delegate.CreateDelegate(handler.EventHandlerType, component, attribute.Value));
+                    eventInfo.AddEventHandler(target, Delegate.CreateDelegate(eventInfo.EventHandlerType, component, attribute.Value));
                 }
                 if (attribute.LocalName == "Name" && attribute.NamespaceURI == Namespace)
                 {

@@ -132,7 +132,7 @@ namespace System.ServiceModel.DomainServices.Client
 
         private T Run<T>(DomainOperationType operationType, Func<DomainService, T> operation)
         {
-            DomainServiceContext context = new DomainServiceContext(null, operationType) { User = Cookie.User };
+            DomainServiceContext context = new DomainServiceContext(null, operationType) { User = Session.User };
             using (DomainService service = DomainServiceHost.CreateDomainService(this.ServiceUri.OriginalString.Split('/').Last(), context))
             {
                 try
@@ -141,7 +141,7 @@ namespace System.ServiceModel.DomainServices.Client
                 }
                 finally
                 {
-                    Cookie.User = context.User;
+                    Session.User = context.User;
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace System.ServiceModel.DomainServices.Client
 
     // The signed-in principal, shared by every WebDomainClient: the web host carries it from one request to the next
     // as the forms authentication cookie does; anonymous until someone signs in.
-    internal static class Cookie
+    internal static class Session
     {
         internal static IPrincipal User { get; set; } = new GenericPrincipal(new GenericIdentity(string.Empty), new string[0]);
     }
