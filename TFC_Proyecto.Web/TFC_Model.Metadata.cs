@@ -331,17 +331,17 @@ namespace TFC_Proyecto.Web
 			}
 			set
 			{
-				Oncaloriasx1Changing(value);
+				OncaloriasChanging(value);
 				ReportPropertyChanging("calorias");
 				_calorias = StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("calorias");
-				Oncaloriasx1Changed();
+				OncaloriasChanged();
 			}
 		}
 		private global::System.Nullable<global::System.Int32> _calorias;
     	
-    	partial void Oncaloriasx1Changing(global::System.Nullable<global::System.Int32> value);
-    	partial void Oncaloriasx1Changed();
+    	partial void OncaloriasChanging(global::System.Nullable<global::System.Int32> value);
+    	partial void OncaloriasChanged();
     	
 		/// <summary>
 		/// No Metadata Documentation available.
