@@ -174,6 +174,11 @@ namespace Tests
             List<ListaCompra> lista = Query<ListaCompra>("GetListaCompras");
             Assert.Equal(new[] { "Manzana 2", "Pan 2", "Pera 2" }, lista.Where(p => p.email == "ana@gesali").Select(p => p.nombreAlimento + " " + p.cantidad).OrderBy(p => p));
             Assert.Equal(new[] { "Manzana 2", "Pan 2", "Pera 2", "Queso 1" }, lista.Where(p => p.email == "otro@gesali").Select(p => p.nombreAlimento + " " + p.cantidad).OrderBy(p => p));
+
+            // A write that fails after the earlier list was deleted leaves that list as it was.
+            Database.Execute("CREATE TRIGGER fallo BEFORE INSERT ON ListaCompra WHEN NEW.nombreAlimento = 'Pan' BEGIN SELECT RAISE(ABORT, 'fallo'); END");
+            Assert.ThrowsAny<Exception>(() => Invoke("crearListaCompra", "idAgenda", semana.idAgenda, "idusuario", ana.idUsuario, "emailusuario", "ana@gesali", "fechaInicio", new DateTime(2024, 1, 1), "fechaFin", new DateTime(2024, 1, 1)));
+            Assert.Equal(new[] { "Manzana 2", "Pan 2", "Pera 2" }, Query<ListaCompra>("GetListaCompras").Where(p => p.email == "ana@gesali").Select(p => p.nombreAlimento + " " + p.cantidad).OrderBy(p => p));
         }
 
         private Dia Day(DateTime fecha)

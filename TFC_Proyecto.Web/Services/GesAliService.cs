@@ -3,6 +3,7 @@ namespace TFC_Proyecto.Web.Services
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Data.Common;
     using System.Linq;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
@@ -474,10 +475,15 @@ namespace TFC_Proyecto.Web.Services
                     }
 
                     // antes de almacenarlo eliminamos los datos anteriores:
-                    tfc.ExecuteStoreCommand("DELETE FROM ListaCompra WHERE email = {0}", emailusuario);
-                    foreach (KeyValuePair<String, ListaCompra> kvp in elementosPorAlimento)
+                    tfc.Connection.Open();
+                    using (DbTransaction transaccion = tfc.Connection.BeginTransaction())
                     {
-                        tfc.ExecuteStoreCommand("INSERT INTO ListaCompra (email, nombreAlimento, cantidad) VALUES({0},{1},{2}) ", kvp.Value.email, kvp.Value.nombreAlimento, kvp.Value.cantidad);
+                        tfc.ExecuteStoreCommand("DELETE FROM ListaCompra WHERE email = {0}", emailusuario);
+                        foreach (KeyValuePair<String, ListaCompra> kvp in elementosPorAlimento)
+                        {
+                            tfc.ExecuteStoreCommand("INSERT INTO ListaCompra (email, nombreAlimento, cantidad) VALUES({0},{1},{2}) ", kvp.Value.email, kvp.Value.nombreAlimento, kvp.Value.cantidad);
+                        }
+                        transaccion.Commit();
                     }
                 }
             }
