@@ -40,6 +40,7 @@ namespace PhoneApp1
         }
         private void proxy_ObtenerListaCompraCompleted(object sender, ObtenerListaCompraCompletedEventArgs e) 
         {
+            ((Service1Client)sender).Abort();
             if (e.Error != null || e.Cancelled)
             {
                 return;
